@@ -1,4 +1,3 @@
-using DesignDemo.Parts;
 using System.Collections.Generic;
 using Telerik.Windows.Controls;
 using System.Collections.ObjectModel;

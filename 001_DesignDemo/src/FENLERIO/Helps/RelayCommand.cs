@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Input;
+using GalaSoft.MvvmLight.Helpers;
 
 namespace FENLERIO.Helps
 {
