@@ -23,13 +23,13 @@ namespace DesignDemo.GridViews
         public static readonly DependencyProperty CellContentStyleProperty =
             DependencyProperty.Register("CellContentStyle", typeof(Style), typeof(CustomGridViewCheckBoxColumn), new PropertyMetadata(null, OnCellContentStyleChanged));
         /// <summary>
-        /// Rebind recreates existing cells so they pick up the new style. DataControl must not be
-        /// null when the style changes.
+        /// Rebind recreates existing cells so they pick up the new style. Before the column is in a
+        /// grid, DataControl is null and there are no cells yet.
         /// </summary>
         private static void OnCellContentStyleChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             CustomGridViewCheckBoxColumn cgvcbc = (CustomGridViewCheckBoxColumn)d;
-            cgvcbc.DataControl.Rebind();
+            cgvcbc.DataControl?.Rebind();
         }
 
         public override FrameworkElement CreateCellElement(GridViewCell cell, object dataItem)
