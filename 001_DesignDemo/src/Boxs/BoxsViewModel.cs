@@ -12,9 +12,9 @@ namespace DesignDemo.Boxs
         /// Starts empty, so bindings never see null.
         /// </summary>
         private ObservableCollection<Language> _Languages = new ObservableCollection<Language>();
-        public BoxsViewModel(BoxsView mainWindow)
+        public BoxsViewModel(BoxsView view)
         {
-            this.boxsView = mainWindow;
+            this.boxsView = view;
             this.LoadLanguages();
         }
         #region

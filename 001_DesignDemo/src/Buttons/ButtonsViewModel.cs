@@ -9,9 +9,9 @@ namespace DesignDemo.Buttons
     {
         ButtonsView Buttons; 
 
-        public ButtonsViewModel(ButtonsView mainWindow)
+        public ButtonsViewModel(ButtonsView view)
         {
-            this.Buttons = mainWindow;
+            this.Buttons = view;
             // The Telerik DelegateCommand passes the command parameter to CopyStyle, which ignores
             // it.
             this.CopyStyleCommand = new Telerik.Windows.Controls.DelegateCommand(this.CopyStyle);

@@ -50,10 +50,10 @@ namespace DesignDemo.Buttons
         }
         GridViews.GridViewsView GridViews;
 
-        public GridViewsViewModel(GridViews.GridViewsView mainWindow)
+        public GridViewsViewModel(GridViews.GridViewsView view)
         {
             // The loads below do not read this view.
-            this.GridViews = mainWindow;
+            this.GridViews = view;
 
             // Each load replaces its collection through the setter, which raises a change
             // notification. The loads are independent, so their order does not matter.
