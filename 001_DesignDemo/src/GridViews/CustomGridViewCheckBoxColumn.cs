@@ -28,17 +28,17 @@ namespace DesignDemo.GridViews
         /// </summary>
         private static void OnCellContentStyleChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            CustomGridViewCheckBoxColumn cgvcbc = (CustomGridViewCheckBoxColumn)d;
-            cgvcbc.DataControl?.Rebind();
+            CustomGridViewCheckBoxColumn column = (CustomGridViewCheckBoxColumn)d;
+            column.DataControl?.Rebind();
         }
 
         public override FrameworkElement CreateCellElement(GridViewCell cell, object dataItem)
         {
             // The cast expects the base column to create a GridViewCheckBox. Anything else throws
             // InvalidCastException.
-            GridViewCheckBox gvcb = (GridViewCheckBox)base.CreateCellElement(cell, dataItem);
-            gvcb.Style = this.CellContentStyle;
-            return gvcb;
+            GridViewCheckBox checkBox = (GridViewCheckBox)base.CreateCellElement(cell, dataItem);
+            checkBox.Style = this.CellContentStyle;
+            return checkBox;
         }
     }
 }
