@@ -49,8 +49,7 @@ namespace UIDesign.Controls.Charts
                 };
             // Wrapping the list builds the full set first, so one property change is raised rather
             // than one per item.
-            ObservableCollection<Item1> coll = new ObservableCollection<Item1>(list);
-            ItemsSource1 = coll;
+            ItemsSource1 = new ObservableCollection<Item1>(list);
         }
 
         /// <summary>
